@@ -1,0 +1,4 @@
+// Stand-in for the configuration software's framework definitions (seed; being written).
+namespace RenvaTia.ProductData
+{
+}
