@@ -489,7 +489,7 @@ namespace RenvaTia.PrintReport
 		{
 			//begin writing report lines to an external temporary file
 			string da = Assembly.GetExecutingAssembly().Location;
-			da = da.Substring(0,(da.LastIndexOf("\\")));
+			da = Path.GetDirectoryName(da);
 			string fileName = da + "\\print.txt";
 			if(File.Exists(fileName)) {File.Delete(fileName);}
 			StreamWriter streamWriter = File.CreateText(fileName);
@@ -669,6 +669,11 @@ namespace RenvaTia.PrintReport
 			lineTxt = lineTxt.Replace("\n"," ");
 			streamWriter.WriteLine("3;" + lineTxt);
 			this.LinesCount += 1;
+		}
+
+		private string GetParameterValueAsString(IParameter parameter)
+		{
+			return Convert.ToString(parameter.Value);
 		}
 
 		private void PrintDocument_PrintPage(object sender, PrintPageEventArgs ev)
