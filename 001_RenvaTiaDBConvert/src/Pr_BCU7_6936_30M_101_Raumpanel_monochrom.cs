@@ -3,7 +3,6 @@ namespace RenvaTia.DBConvert
 	using RenvaTia;
 	using RenvaTia.PDBEnums;
 	using RenvaTia.ProductData;
-	using RenvaTia.ProductData.FBSystemInit;
 	using System;
 	using System.Collections;
 	using System.Runtime.Serialization;

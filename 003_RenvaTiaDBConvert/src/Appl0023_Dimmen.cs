@@ -3,7 +3,6 @@ namespace RenvaTia.DBConvert
 	using System;
 	using RenvaTia.ProductData;
 	using RenvaTia.PDBEnums;
-	using Resources;
 
 	/// <summary>
 	/// Application : ComAp_Dimmen

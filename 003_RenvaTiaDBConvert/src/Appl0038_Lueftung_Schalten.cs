@@ -1,9 +1,5 @@
 using System;
-using RenvaTia.DBC22;
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.AbsAddrEditor;
-using RenvaTia.ProductData.Panels;
-using RenvaTia.ProductData.Support;
 namespace RenvaTia.DBConvert
 {
 	// <summary>

@@ -3,7 +3,6 @@ using System.Collections;
 
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using RenvaTia.Resources;
 
 namespace RenvaTia.DBConvert {
 	/// <summary>

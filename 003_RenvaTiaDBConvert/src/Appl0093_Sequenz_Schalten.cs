@@ -1,8 +1,6 @@
 using System;
 using RenvaTia.ProductData;
-using System.Windows.Forms;
 using RenvaTia.PDBEnums;
-using RenvaTia.RCPImage;
 
 
 namespace RenvaTia.DBConvert

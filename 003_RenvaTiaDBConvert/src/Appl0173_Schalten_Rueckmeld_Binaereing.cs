@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.RCPressources;
 
 namespace RenvaTia.DBConvert
 {
@@ -446,7 +445,7 @@ namespace RenvaTia.DBConvert
             Appl0173_Schalten_Rueckmeld_Binaereing app = new Appl0173_Schalten_Rueckmeld_Binaereing();
             // The Guid passed to Initialize repeats the one in the class attribute, and both must
             // be kept in step. The same holds for every nested object, parameter and variable.
-            app.Initialize(RenvaTia.RCPressources.ResourceFactory.RManager.GetString("text6899_Schalten_Rueckmeld_Binaereing"), 173, 0, Status.PRJ, AppType.HS, 4115, 0, true, false, new Guid("7B06172B-C514-4E61-8913-683238FACF0E"));
+            app.Initialize(ResourceFactory.RManager.GetString("text6899_Schalten_Rueckmeld_Binaereing"), 173, 0, Status.PRJ, AppType.HS, 4115, 0, true, false, new Guid("7B06172B-C514-4E61-8913-683238FACF0E"));
             return app;
         }
 

@@ -1,7 +1,7 @@
 using System;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using ResourceFactory;
+using static RenvaTia.DBConvert.ResourceFactory;
 
 
 

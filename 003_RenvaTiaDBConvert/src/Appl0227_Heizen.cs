@@ -1,7 +1,6 @@
 using System;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.ETSData;
 
 namespace RenvaTia.DBConvert
 {

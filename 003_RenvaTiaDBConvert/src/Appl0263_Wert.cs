@@ -3,9 +3,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.Interaction;
-using RenvaTia.ParameterControls;
-using RenvaTia.ParameterControls.Delegates;
 
 namespace RenvaTia.DBConvert
 {

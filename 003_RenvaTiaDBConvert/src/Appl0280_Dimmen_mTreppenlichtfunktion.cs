@@ -1,8 +1,6 @@
 using System;
-using RenvaTia.Interfaces;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.LanguageTransfer;
 
 namespace RenvaTia.DBConvert
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RenvaTia.ProductData;
-using RenvaTia.Multilang;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.DBConvert

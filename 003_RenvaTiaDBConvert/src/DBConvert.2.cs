@@ -3,7 +3,6 @@ namespace RenvaTia.DBConvert
     using System;
     using System.Runtime.CompilerServices;
     using RenvaTia.ProductData;
-    using RenvaTia.ResourcesAccess;
     using System.CodeDom.Compiler;
 
     #region Definition der Application
@@ -247,7 +246,6 @@ namespace RenvaTia.DBConvert
     using System;
     using System.Runtime.CompilerServices;
     using RenvaTia.ProductData;
-    using RenvaTia.ResourcesAccess;
     using System.CodeDom.Compiler;
 
     #region Definition der Application
@@ -497,7 +495,6 @@ namespace RenvaTia.DBConvert
     using System;
     using System.Runtime.CompilerServices;
     using RenvaTia.ProductData;
-    using RenvaTia.ResourcesAccess;
     using System.CodeDom.Compiler;
 
     #region Definition der Application
@@ -782,7 +779,6 @@ namespace RenvaTia.DBConvert
     using System;
     using System.Runtime.CompilerServices;
     using RenvaTia.ProductData;
-    using RenvaTia.ResourcesAccess;
     using System.CodeDom.Compiler;
 
     #region Definition der Application
@@ -1048,7 +1044,6 @@ namespace RenvaTia.DBConvert
     using System;
     using System.Runtime.CompilerServices;
     using RenvaTia.ProductData;
-    using RenvaTia.ResourcesAccess;
     using System.CodeDom.Compiler;
 
     #region Definition der Application

@@ -1,7 +1,6 @@
 using System;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using ResourceFactory;
 
 #region MelmeNex_Bel.0008_Jalousie
 namespace RenvaTia.DBConvert

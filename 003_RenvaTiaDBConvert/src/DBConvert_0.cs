@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.Blocks;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.DBConvert

@@ -1,6 +1,5 @@
 using System;
 using RenvaTia.ProductData;
-using RenvaTia.ProductGroups;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.DBConvert

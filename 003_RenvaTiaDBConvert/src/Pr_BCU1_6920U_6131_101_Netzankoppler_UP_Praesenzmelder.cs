@@ -1,7 +1,5 @@
 using System;
 using RenvaTia.ProductData;
-using RenvaTia.PluginDbUtil;
-using RenvaTia.ProductGroups;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.DBConvert

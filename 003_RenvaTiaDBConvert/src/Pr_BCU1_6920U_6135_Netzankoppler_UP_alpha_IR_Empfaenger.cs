@@ -15,6 +15,7 @@ namespace RenvaTia.DBConvert
   {
     private Pr_BCU1_6920U_6135_Netzankoppler_UP_alpha_IR_Empfaenger()
     { }
+    private static readonly System.Resources.ResourceManager resources = ResourceFactory.RManager;
 
     /// <summary>
     /// Produkt instanziieren

@@ -15,6 +15,7 @@ namespace RenvaTia.DBConvert
   {
     private Pr_BCU1_6920U_6136_Netzankoppler_UP_alpha_LCD_Display()
     { }
+    private static readonly System.Resources.ResourceManager resources = ResourceFactory.RManager;
 
     /// <summary>
     /// Produkt instanziieren

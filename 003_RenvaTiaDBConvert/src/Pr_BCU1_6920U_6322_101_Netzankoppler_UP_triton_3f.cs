@@ -2,7 +2,6 @@ namespace RenvaTia.DBConvert
 {
 	using RenvaTia.ProductData;
 	using RenvaTia.PDBEnums;
-	using RenvaTia.RCPImage;
 	using System.Runtime.Serialization;  // for Serialisation constructor
 	
 	/// <summary>

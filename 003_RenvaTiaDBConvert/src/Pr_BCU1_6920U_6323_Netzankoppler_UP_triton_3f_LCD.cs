@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Diagnostics;
-using RenvaTia.Resources;
-using RenvaTia.ApplicationData;
 using RenvaTia.PDBEnums;
-using RcpLib;
 using RenvaTia.ProductData;
 using RenvaTia.DBConvert;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using RenvaTia.PDBEnums;
-using ResourceStringManager;
 using RenvaTia.ProductData;
 using Product_ = RenvaTia.ProductData.Product;
 using Channel_ = RenvaTia.ProductData.Channel;
@@ -9,7 +8,6 @@ using Parameter_ = RenvaTia.ProductData.Parameter;
 using Variable_ = RenvaTia.ProductData.Variable_Enum;
 using VariableUN_ = RenvaTia.ProductData.Variable_UnSigned;
 using VariableSN_ = RenvaTia.ProductData.Variable_Signed;
-using VariableReal_ = RenvaTia.ProductData.Variable_Real;
 namespace RenvaTia.DBConvert
 {
 	/// <summary>

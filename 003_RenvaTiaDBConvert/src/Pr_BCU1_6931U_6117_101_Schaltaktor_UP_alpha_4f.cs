@@ -1,12 +1,5 @@
 using RenvaTia.ProductData;
 using CreateImageContext = RenvaTia.ProductData.CreateImageContext;
-using ScriptCompiler = RenvaTia.ProductData.ScriptCompiler;
-using SFunctionEntry = RenvaTia.ProductData.SFunctionEntry;
-using ParameterBlock = RenvaTia.ProductData.ParameterBlock;
-using ParameterBlockInsert = RenvaTia.ProductData.ParameterBlockInsert;
-using ParameterBlockCrc = RenvaTia.ProductData.ParameterBlockCrc;
-using ElementNames = RenvaTia.ProductData.ElementNames;
-using DependentAdrParameter = RenvaTia.ProductData.DependentAdrParameter;
 using CreateImageData = RenvaTia.ProductData.CreateImageData;
 using ChangeHint = RenvaTia.ProductData.ChangeHint;
 

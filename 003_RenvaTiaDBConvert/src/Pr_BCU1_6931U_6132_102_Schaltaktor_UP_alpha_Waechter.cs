@@ -2,7 +2,6 @@ namespace RenvaTia.DBConvert
 {
 	using System;
 	using RenvaTia.ProductData;
-	using AssemblerMacros;
 	using RenvaTia.PDBEnums;
 	
 	/// <summary>

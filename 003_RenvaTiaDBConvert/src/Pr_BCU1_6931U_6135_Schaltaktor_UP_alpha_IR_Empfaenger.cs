@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.RCPImage;
-using RenvaTia.RCPImage.Security;
 
 namespace RenvaTia.DBConvert
 {

@@ -2,7 +2,6 @@ namespace RenvaTia.DBConvert
 {
     using RenvaTia.PDBEnums;
     using RenvaTia.ProductData;
-    using RCPImage;
     using System;
     using System.Runtime.Serialization;
 

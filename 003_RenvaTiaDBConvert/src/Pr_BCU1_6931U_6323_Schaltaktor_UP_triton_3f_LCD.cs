@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-using RenvaTia.RCPImage;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
 

@@ -2,7 +2,6 @@ namespace RenvaTia.DBConvert {
 using System;
 using System.Runtime.Serialization;
 using RenvaTia.ProductData;
-using ResourceFactory = DBConvert.Resources.DBConvertResourceFactory;
 using SegmentId = RenvaTia.ProductData.CreateImageContext.SegmentId;
 using SystemFunctionIndex = RenvaTia.ProductData.CreateImageContext.SystemFunctionIndex;
 

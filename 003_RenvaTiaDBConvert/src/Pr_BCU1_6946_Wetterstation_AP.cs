@@ -4,49 +4,10 @@ namespace RenvaTia.DBConvert
 	using System.ComponentModel;
 	using System.Drawing.Design;
 	using System.Runtime.Serialization;
-	using System.Windows.Forms;
 	
 	using RenvaTia.ProductData;
-	using RenvaTia.RCPImage;
 	using RenvaTia.PDBEnums;
-	using PersistentDataModel;
 	
-	using Table = PersistentDataModel.TDB_Table;
-	using ProductObject = PersistentDataModel.TDB_ProductObject;
-	using DescriptionView = PersistentDataModel.TProductCatalog;
-	using DB_Enum = PersistentDataModel.TDB_Enum;
-	using DB_EnumEntry = PersistentDataModel.TDB_EnumEntry;
-	using DB_LoadImage = PersistentDataModel.TDB_LoadImage;
-	using DB_LoadProcedures = PersistentDataModel.TDB_LoadProcedures;
-	using DB_LoadProcedureStep = PersistentDataModel.TDB_LoadProcedureStep;
-	using DB_LoadProcedurePart = PersistentDataModel.TDB_LoadProcedurePart;
-	using DB_ParameterBlockField = PersistentDataModel.TDB_ParameterBlockField;
-	using DB_ParamBlockDisplayParameterRef = PersistentDataModel.TDB_ParamBlockDisplayParameterRef;
-	using DB_DefaultParamBlockDisplayPara = PersistentDataModel.TDB_DefaultParamBlockDisplayPara;
-	using DB_ApplicationPrognameBcu1 = PersistentDataModel.TDB_ApplicationPrognameBcu1;
-	using DB_ApplicationPrognameBcu2 = PersistentDataModel.TDB_ApplicationPrognameBcu2;
-	using DB_ApplicationProgram = PersistentDataModel.TDB_ApplicationProgram;
-	using DB_ApplProgRunTimeMemory = PersistentDataModel.TDB_ApplProgRunTimeMemory;
-	using DB_ApplicationProgramGroup = PersistentDataModel.TDB_ApplicationProgramGroup;
-	using DB_ApplicationProgramConfiguration = PersistentDataModel.TDB_ApplicationProgramConfiguration;
-	using DB_ApplProg_ValidProdApplRef = PersistentDataModel.TDB_ApplProg_ValidProdApplRef;
-	using DB_Product = PersistentDataModel.TProduct;
-	using DB_ApplProg_DefaultProdApplRef = PersistentDataModel.TDB_ApplProg_DefaultProdApplRef;
-	using DB_ProgramMemory = PersistentDataModel.TDB_ProgramMemory;
-	using DB_DataBlock = PersistentDataModel.TDB_DataBlock;
-	using DB_MemorySection = PersistentDataModel.TDB_MemorySection;
-	using DB_AddressTableSize = PersistentDataModel.TDB_AddressTableSize;
-	using DB_AssociationsTableSize = PersistentDataModel.TDB_AssociationsTableSize;
-	using DB_SystemProduct = PersistentDataModel.TDB_SystemProduct;
-	using DB_SystemPartProduct = PersistentDataModel.TDB_SystemPartProduct;
-	using DB_SystemPartProduct_order = PersistentDataModel.TDB_SystemPartProduct_order;
-	using DB_SystemPartProduct_products = PersistentDataModel.TDB_SystemPartProduct_products;
-	using DB_SystemPartAccessory = PersistentDataModel.TDB_SystemPartAccessory;
-	using DB_ParameterBlockType = PersistentDataModel.TDB_ParameterBlockType;
-	using DB_Channel = PersistentDataModel.TDB_Channel;
-	using DB_ApplProg_Channel_Ref = PersistentDataModel.TDB_ApplProg_Channel_Ref;
-	using DB_ApplProg_SAB_CommObjects = PersistentDataModel.TDB_ApplProg_SAB_CommObjects;
-	using DB_ParameterValue = PersistentDataModel.TDB_ParameterValue;
 	
 	/// <summary>
 	/// Summary description for "Pr_BCU1_6946_Wetterstation_AP".

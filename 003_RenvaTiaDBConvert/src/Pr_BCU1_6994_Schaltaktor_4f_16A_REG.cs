@@ -6,7 +6,6 @@ namespace RenvaTia.DBConvert
 	using RenvaTia.PDBEnums;
 	using RenvaTia.ProductData;
 
-	using ResourceFactory = RenvaTia.ProductData.ResourceFactory;
 
 	/// <summary>
 	/// Product: Schaltaktor 4fach 16A REG

@@ -8,7 +8,6 @@ namespace RenvaTia.DBConvert
     using MemoryResource = RenvaTia.ProductData.CreateImageContext.MemoryResource;
     using Segment = RenvaTia.ProductData.CreateImageContext.Segment;
     using RenvaTia.PDBEnums;
-    using RenvaTia.RCPImage;
 
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using System.Diagnostics;
-using ProductData;
 
 namespace RenvaTia.DBConvert
 {

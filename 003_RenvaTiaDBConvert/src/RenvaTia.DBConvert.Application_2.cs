@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Diagnostics;
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.InteractParams;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.DBConvert
