@@ -29,9 +29,9 @@ namespace RenvaTia.DBConvert {
 			// both written into the parameter block and stored for the other function.
 			uint paramPtr = ctxt.CreateStdCommunicationObjectsAbsRamptr(ref channel.CommunicationObjectData, ref data, changeHint);
 
-			// Reserves 15 parameter bytes; alg0_channel is the base address that every offset
+			// Reserves 16 parameter bytes (offsets 0 to 15); alg0_channel is the base address that every offset
 			// written below (+1, +3, +4) is relative to.
-			uint alg0_channel = ctxt.CreateStdParameters((uint) 15, ref channel.ParameterData, changeHint);
+			uint alg0_channel = ctxt.CreateStdParameters((uint) 16, ref channel.ParameterData, changeHint);
 
 			ctxt.CreateFunction(data.Product, alg0_channel, (byte)0xD,
 				CreateImageContext.MemoryResourceIndex.Alg0Event, (short)0, (uint)0,

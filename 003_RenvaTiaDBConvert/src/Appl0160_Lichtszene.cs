@@ -25,9 +25,9 @@ namespace RenvaTia.DBConvert {
 			CreateImageData.ChannelData channel = data.Channels[channelNumber];
 
 
-			// Same 15-byte layout as Appl0159_Lichtszene, so the offsets +1, +3 and +4 refer to
+			// Same 16-byte layout as Appl0159_Lichtszene, so the offsets +1, +3 and +4 refer to
 			// the same fields.
-			uint alg0_channel = ctxt.CreateStdParameters((uint) 15, ref channel.ParameterData, changeHint);
+			uint alg0_channel = ctxt.CreateStdParameters((uint) 16, ref channel.ParameterData, changeHint);
 
 			ctxt.CreateFunction(data.Product, alg0_channel, (byte)0xD,
 				CreateImageContext.MemoryResourceIndex.Alg0Event, (short)0, (uint)0,

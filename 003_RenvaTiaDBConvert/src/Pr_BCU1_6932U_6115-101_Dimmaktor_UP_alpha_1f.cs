@@ -102,14 +102,14 @@ using SystemFunctionIndex = RenvaTia.ProductData.CreateImageContext.SystemFuncti
             // Compares type names as strings, so renaming any of these function classes silently
             // makes the pair unshareable.
             if (
-                ((((Channel)channelData1.Application).GetType ().Name == "Appl0003_Schalter") ||
-                (((Channel)channelData1.Application).GetType ().Name == "Appl0005_Dimmer"))
-                && (((Channel) channelData2.Application).GetType().Name == "Appl0040_Led_Farbwechsel")
-                || (((((Channel)channelData1.Application).GetType ().Name == "Appl0003_Schalter") ||
-                (((Channel)channelData1.Application).GetType ().Name == "Appl0005_Dimmer"))
-                && ((((Channel) channelData2.Application).GetType ().Name == "Appl0025_Dimmen") ||
-                (((Channel) channelData2.Application).GetType ().Name == "Appl0026_Dimmen_mTreppenlichtfunktion") ||
-                (((Channel) channelData2.Application).GetType ().Name == "Appl0027_Dimmen_ein__ausschaltverzoegert")))
+                ((((Application)channelData1.Application).GetType ().Name == "Appl0003_Schalter") ||
+                (((Application)channelData1.Application).GetType ().Name == "Appl0005_Dimmer"))
+                && (((Application) channelData2.Application).GetType().Name == "Appl0040_Led_Farbwechsel")
+                || (((((Application)channelData1.Application).GetType ().Name == "Appl0003_Schalter") ||
+                (((Application)channelData1.Application).GetType ().Name == "Appl0005_Dimmer"))
+                && ((((Application) channelData2.Application).GetType ().Name == "Appl0025_Dimmen") ||
+                (((Application) channelData2.Application).GetType ().Name == "Appl0026_Dimmen_mTreppenlichtfunktion") ||
+                (((Application) channelData2.Application).GetType ().Name == "Appl0027_Dimmen_ein__ausschaltverzoegert")))
                 )
                 return true;
 			return false;
