@@ -68,8 +68,8 @@ namespace RenvaTia.DBConvert
       ctxt.ApplyByteParameter( offsetParams + 0x0008, (Byte)(systemTimerIndex << 4), 0xf0 );
 
       //------> userTimer alloc & initialisieren
-      UInt16 userTimerTabEntry = ctxt.AllocUserTimerTabEntries(1);
-      // One table entry is allocated, but two consecutive indices are written, at 0x0a and 0x0C.
+      UInt16 userTimerTabEntry = ctxt.AllocUserTimerTabEntries(2);
+      // Two table entries are allocated, and their two consecutive indices are written, at 0x0a and 0x0C.
       // Those are the offsets of the switch-on delay range/factor (0x0A/0x0B) and the switch-off
       // delay range/factor (0x0C/0x0D). The post-increment must stay between the two calls so that
       // each delay gets its own index.

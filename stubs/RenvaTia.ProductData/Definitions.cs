@@ -113,11 +113,11 @@ namespace RenvaTia.ProductData
 		{
 			Text = title;
 			BCUType = bcuType;
-			ApplicationProgramID = productID;
+			TypeNumber = productID;
 			OrderNumber = productCode;
 			MemoryAddress = memAddress;
 			ProductType = productType;
-			TypeNumber = productTitleNumber;
+			ApplicationProgramID = productTitleNumber;
 			Status = status;
 			ProductDisplay = productDisplay;
 			Download = download;
