@@ -127,17 +127,18 @@ namespace RenvaTia.BLogic
 
 		public IList<IParameter> Parameters
 		{
-			get {return ReadParameters(element);}
+			get {return ReadChildren<IParameter>(element, "Parameter", e => new Parameter(e));}
 		}
 
-		internal static IList<IParameter> ReadParameters(XmlElement parent)
+		/// <summary>The child elements of the given name, each wrapped by create.</summary>
+		internal static IList<T> ReadChildren<T>(XmlElement parent, string name, System.Func<XmlElement, T> create)
 		{
-			List<IParameter> parameters = new List<IParameter>();
-			foreach(XmlElement element in parent.SelectNodes("Parameter"))
+			List<T> children = new List<T>();
+			foreach(XmlElement element in parent.SelectNodes(name))
 			{
-				parameters.Add(new Parameter(element));
+				children.Add(create(element));
 			}
-			return parameters;
+			return children;
 		}
 	}
 
@@ -152,7 +153,7 @@ namespace RenvaTia.BLogic
 
 		public IList<IParameter> Parameters
 		{
-			get {return Parameter.ReadParameters(element);}
+			get {return Parameter.ReadChildren<IParameter>(element, "Parameter", e => new Parameter(e));}
 		}
 	}
 
@@ -202,20 +203,12 @@ namespace RenvaTia.BLogic
 
 		public IList<IParameter> Parameters
 		{
-			get {return Parameter.ReadParameters(element);}
+			get {return Parameter.ReadChildren<IParameter>(element, "Parameter", e => new Parameter(e));}
 		}
 
 		public IList<IChannel> Channels
 		{
-			get
-			{
-				List<IChannel> channels = new List<IChannel>();
-				foreach(XmlElement channel in element.SelectNodes("Channel"))
-				{
-					channels.Add(new Channel(channel));
-				}
-				return channels;
-			}
+			get {return Parameter.ReadChildren<IChannel>(element, "Channel", e => new Channel(e));}
 		}
 	}
 
@@ -235,15 +228,7 @@ namespace RenvaTia.BLogic
 
 		public IList<IDevice> Devices
 		{
-			get
-			{
-				List<IDevice> devices = new List<IDevice>();
-				foreach(XmlElement device in element.SelectNodes("Device"))
-				{
-					devices.Add(new Device(device));
-				}
-				return devices;
-			}
+			get {return Parameter.ReadChildren<IDevice>(element, "Device", e => new Device(e));}
 		}
 	}
 
@@ -258,15 +243,7 @@ namespace RenvaTia.BLogic
 
 		public IList<IRoom> Rooms
 		{
-			get
-			{
-				List<IRoom> rooms = new List<IRoom>();
-				foreach(XmlElement room in element.SelectNodes("Room"))
-				{
-					rooms.Add(new Room(room));
-				}
-				return rooms;
-			}
+			get {return Parameter.ReadChildren<IRoom>(element, "Room", e => new Room(e));}
 		}
 	}
 
@@ -296,15 +273,7 @@ namespace RenvaTia.BLogic
 
 		public IList<IDomain> Domains
 		{
-			get
-			{
-				List<IDomain> domains = new List<IDomain>();
-				foreach(XmlElement domain in element.SelectNodes("Domain"))
-				{
-					domains.Add(new Domain(domain));
-				}
-				return domains;
-			}
+			get {return Parameter.ReadChildren<IDomain>(element, "Domain", e => new Domain(e));}
 		}
 	}
 }
