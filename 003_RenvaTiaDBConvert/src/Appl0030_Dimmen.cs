@@ -928,11 +928,10 @@ namespace RenvaTia.DBConvert
 			var channel = data.Channels[channelNumber];
 
 			// The communication objects must exist before the parameters are created, because
-			// their count sets where the parameter block begins.
+			// block byte 1 holds the number of the first one.
 			uint csoNum   = ctxt.CreateStdCommunicationObjects(ref channel.CommunicationObjectData, ref data, changeHint);
-			// Each communication object takes three bytes ahead of the parameters. For example,
-			// the seven objects declared here would give an offset of 21.
-			uint paramBase = ctxt.CreateStdParameters((ushort)(csoNum*3), ref channel.ParameterData, changeHint);
+			// The parameter block holds the parameters up to offset 18, so it takes 19 bytes.
+			uint paramBase = ctxt.CreateStdParameters(19, ref channel.ParameterData, changeHint);
 			// The function descriptor points at the parameter block with a length of 52. Only the
 			// first memory resource slot is used, and the other two are given as None with zero
 			// values.
@@ -940,7 +939,7 @@ namespace RenvaTia.DBConvert
 			// Byte 0 of the block holds the channel number, truncated to a byte. Channel numbers
 			// above 255 would wrap.
 			ctxt.ApplyByteParameter(paramBase, (byte)channel.ChannelNumber);
-			// Byte 1 holds the object count, also truncated to a byte.
+			// Byte 1 holds the first object's number, also truncated to a byte.
 			ctxt.ApplyByteParameter(paramBase + 1, (byte)csoNum);
 
 			// Allocates three bytes in the pointer segment of relative memory and stores their

@@ -52,7 +52,7 @@ namespace RenvaTia.DBConvert
     }
 
     /// <summary>
-    /// Fills the memory image before compilation: fixed display defaults go into the parameter
+    /// Fills the memory image before compilation: fixed display defaults go into the system page
     /// segment, then space for the interface object tables, global parameters, timers and the
     /// external function table is reserved. It uses memory resources 2, 3 and 4 by index, so it
     /// relies on the context listing them in that order.
@@ -62,16 +62,15 @@ namespace RenvaTia.DBConvert
       CreateImageContext.MemoryResource deviceData1 = ctxt.MemResources[4];
       CreateImageContext.MemoryResource interfaceObjectList1 = ctxt.MemResources[2];
       CreateImageContext.MemoryResource groupObjectAddressList = ctxt.MemResources[3];
-      // Bytes 9, 11 and 12 of this segment are overwritten on every precompile, so any value the
-      // user set at those offsets is replaced by these defaults each time.
-      CreateImageContext.Segment segment1 = deviceData1.GetSegmentById(CreateImageContext.SegmentId.Parameter);
+      // Bytes 9, 11 and 12 of the system page segment get their defaults on every precompile.
+      CreateImageContext.Segment segment1 = deviceData1.GetSegmentById(CreateImageContext.SegmentId.BCUTypeMask);
       //lcd display defualt enum
       segment1.Data[9] = 0x0E;
       // lcd display on state rel hour
       segment1.Data[11] = 0x00;
       // lcd on state publish 
       segment1.Data[12] = 0x00;
-      // Byte 16 of the parameter segment is preset to 0xEF; the meaning of this value is not
+      // Byte 16 of the segment is preset to 0xEF; the meaning of this value is not
       // shown, so keep it unless the device firmware's layout is known.
       segment1.Data[16] = 0xEF;
       // The interface object table of resource 2 gets 3 bytes, and the existing comment ties that
