@@ -268,7 +268,7 @@ namespace RenvaTia.DBConvert.Host
 			return context;
 		}
 
-		/// <summary>D5: the image as text: each non-empty segment's bytes in hex and its relocations, then the counters.</summary>
+		/// <summary>D5: the image as text: each non-empty segment's bytes in hex and its relocations, then the counters and property values.</summary>
 		public static string ImageText(CreateImageContext context)
 		{
 			StringBuilder text = new StringBuilder();
@@ -288,6 +288,9 @@ namespace RenvaTia.DBConvert.Host
 				}
 			text.AppendFormat("system timers {0}, user timer table entries {1}, communication object table entries {2}, functions {3}",
 				context.SystemTimerCount, context.UserTimerTabEntryCount, context.CommObjTabEntryCount, context.FunctionCount).AppendLine();
+			foreach (CreateImageContext.PropertyValue property in context.PropertyValues)
+				text.AppendFormat("interface object {0} property {1}: {2}", property.ObjectIndex, property.PropertyId,
+					BitConverter.ToString(property.Value).Replace('-', ' ')).AppendLine();
 			foreach (CreateImageContext.CommunicationObject communicationObject in context.CommunicationObjects.OrderBy(item => item.Number))
 				text.AppendFormat("object {0}: {1} ({2})", communicationObject.Number, communicationObject.Definition.Text,
 					communicationObject.Definition.GetType().Name).AppendLine();

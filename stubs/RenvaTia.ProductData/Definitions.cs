@@ -90,18 +90,10 @@ namespace RenvaTia.ProductData
 		public BCUType BCUType { get; private set; }
 		public uint ApplicationProgramID { get; private set; }
 		public string OrderNumber { get; private set; }
-		public uint MemoryAddress { get; private set; }
 		public ProductType ProductType { get; private set; }
 		public uint TypeNumber { get; private set; }
 		public Status Status { get; private set; }
-		public string ProductDisplay { get; private set; }
 		public string Download { get; private set; }
-		public string ArticleId { get; private set; }
-		public uint DeviceContext { get; private set; }
-		public long Category { get; private set; }
-		public long UserSettings { get; private set; }
-		public uint ProductPictures { get; private set; }
-		public uint SuidNumber { get; private set; }
 		public IconID IconID { get; private set; }
 		public DialogID DialogID { get; private set; }
 		public Guid Guid { get; private set; }
@@ -115,18 +107,10 @@ namespace RenvaTia.ProductData
 			BCUType = bcuType;
 			TypeNumber = productID;
 			OrderNumber = productCode;
-			MemoryAddress = memAddress;
 			ProductType = productType;
 			ApplicationProgramID = productTitleNumber;
 			Status = status;
-			ProductDisplay = productDisplay;
 			Download = download;
-			ArticleId = articleID;
-			DeviceContext = deviceContext;
-			Category = category;
-			UserSettings = userSettings;
-			ProductPictures = productPictures;
-			SuidNumber = suidNumber;
 			IconID = icon;
 			DialogID = dialog;
 			Guid = guid;
@@ -174,9 +158,6 @@ namespace RenvaTia.ProductData
 			Text = info.GetString("Text");
 			Number = info.GetUInt32("Number");
 			Description = info.GetString("Description");
-			DefaultUsage = info.GetUInt32("DefaultUsage");
-			AllowSeveralUsage = info.GetBoolean("AllowSeveralUsage");
-			SelectedApplication = info.GetUInt32("SelectedApplication");
 			Guid = (Guid)info.GetValue("Guid", typeof(Guid));
 		}
 
@@ -185,18 +166,12 @@ namespace RenvaTia.ProductData
 			info.AddValue("Text", Text);
 			info.AddValue("Number", Number);
 			info.AddValue("Description", Description);
-			info.AddValue("DefaultUsage", DefaultUsage);
-			info.AddValue("AllowSeveralUsage", AllowSeveralUsage);
-			info.AddValue("SelectedApplication", SelectedApplication);
 			info.AddValue("Guid", Guid);
 		}
 
 		public string Text { get; private set; }
 		public uint Number { get; private set; }
 		public string Description { get; private set; }
-		public uint DefaultUsage { get; private set; }
-		public bool AllowSeveralUsage { get; private set; }
-		public uint SelectedApplication { get; private set; }
 		public Guid Guid { get; private set; }
 
 		protected void Initialize(string name, uint number, string description, uint defaultUsage, bool bAllowSeveralUsage,
@@ -205,9 +180,6 @@ namespace RenvaTia.ProductData
 			Text = name;
 			Number = number;
 			Description = description;
-			DefaultUsage = defaultUsage;
-			AllowSeveralUsage = bAllowSeveralUsage;
-			SelectedApplication = selectedApplication;
 			Guid = guid;
 		}
 
@@ -238,10 +210,7 @@ namespace RenvaTia.ProductData
 		public uint ManufacturerId { get; private set; }
 		public Status Status { get; private set; }
 		public AppType AppType { get; private set; }
-		public uint UserId { get; private set; }
-		public uint VersionMax { get; private set; }
 		public bool IsVisible { get; private set; }
-		public bool IsManufacturerSpecific { get; private set; }
 		public Guid Guid { get; private set; }
 
 		/// <summary>Parameter names that stand for another parameter of this application (name, referenced name).</summary>
@@ -260,10 +229,7 @@ namespace RenvaTia.ProductData
 			ManufacturerId = manufacturerId;
 			Status = manufacturerStatus;
 			AppType = appType;
-			UserId = userId;
-			VersionMax = versionMax;
 			IsVisible = isVisible;
-			IsManufacturerSpecific = isManufacturerSpecific;
 			Guid = id;
 		}
 
@@ -299,7 +265,6 @@ namespace RenvaTia.ProductData
 		public string VariableName { get; private set; }
 		public long Index { get; private set; }
 		public uint ResourceId { get; private set; }
-		public bool IsSynthesized { get; private set; }
 		public Guid Guid { get; private set; }
 
 		/// <summary>A text value given to the parameter after Initialize.</summary>
@@ -336,7 +301,6 @@ namespace RenvaTia.ProductData
 			VariableName = variableName;
 			Index = index;
 			ResourceId = resourceId;
-			IsSynthesized = isSynthesized;
 			Guid = guid;
 		}
 
