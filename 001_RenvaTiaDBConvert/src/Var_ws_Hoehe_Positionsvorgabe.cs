@@ -42,7 +42,7 @@ namespace RenvaTia.DBConvert
 			os[89] = ResourceFactory.RManager.GetString("Text_ws_35_percent");
 			os[96] = ResourceFactory.RManager.GetString("Text_ws_37_5_percent");
 			os[102] = ResourceFactory.RManager.GetString("Text_ws_40_percent");
-			os[109] = ResourceFactory.RManager.GetString("Text_ws_42_5_percent");
+			os[108] = ResourceFactory.RManager.GetString("Text_ws_42_5_percent");
 			os[115] = ResourceFactory.RManager.GetString("Text_ws_45_percent");
 			os[121] = ResourceFactory.RManager.GetString("Text_ws_47_5_percent");
 			os[128] = ResourceFactory.RManager.GetString("Text_ws_50_percent");
