@@ -262,10 +262,10 @@ namespace RenvaTia.DBConvert
       public static Par4_SystemTimer Create()
       {
          Par4_SystemTimer Par4_SystemTimer_instance = new Par4_SystemTimer();
-         // The timer is a 16-bit nibble value at parameter index 0, and its display is bound to
+         // The timer is a 16-bit nibble value at parameter index 4, and its display is bound to
          // the variable class named in the string below.
          Par4_SystemTimer_instance.Initialize(
-            0,
+            4,
             AddrAttribute.LowerHalf,
             2,
             4095,
