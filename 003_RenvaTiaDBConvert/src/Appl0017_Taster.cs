@@ -101,7 +101,7 @@ namespace RenvaTia.DBConvert
 				// Byte 2 is shared by three parameters: bits 1 to 5 (mask 0x3e) here, bits 6 and 7
 				// (0xc0) for Par3_Enum, and bit 0 (0x01) for Par5_Enum. The masks must stay
 				// disjoint, and every option value of Var2_Bei must fit within 0x3e.
-				param2_Enum.Initialize((uint)2, AddrAttribute.RMemParamOffset, (uint)1, (ulong)0x3e, (byte)0, 35, ParamType.EnumValue, ResourceFactory.RManager.GetString("Text_Bei"), "Var2_Bei", (uint)1, 0, true, new Guid("0D894570-B750-4BAD-8BF8-FA298BC2D6FC"));
+				param2_Enum.Initialize((uint)2, AddrAttribute.RMemParamOffset, (uint)1, (ulong)0x3e, (byte)0, 34, ParamType.EnumValue, ResourceFactory.RManager.GetString("Text_Bei"), "Var2_Bei", (uint)1, 0, true, new Guid("0D894570-B750-4BAD-8BF8-FA298BC2D6FC"));
 				return param2_Enum;
 			}
 		}
