@@ -878,7 +878,7 @@ namespace RenvaTia.DBConvert
 			{ }
 
 			/// <summary>
-			/// The key 0 leaves the mapping bit cleared. The key 8 is the only other choice
+			/// The key 0 leaves the mapping bit cleared. The key 1 is the only other choice
 			/// offered.
 			/// </summary>
 			public static Var16_Analogwert_010V_020mA_entspricht Create()
@@ -886,7 +886,7 @@ namespace RenvaTia.DBConvert
 				Var16_Analogwert_010V_020mA_entspricht newVar = new Var16_Analogwert_010V_020mA_entspricht ();
 				PDBEnums.OptionStruct options = new PDBEnums.OptionStruct();
 				options[0L] = ResourceFactory.RManager.GetString("text2170_0255");
-				options[8L] = ResourceFactory.RManager.GetString("text2171_2550");
+				options[1L] = ResourceFactory.RManager.GetString("text2171_2550");
 				newVar.Initialize(options, new Guid("54D8A0CE-9A89-422E-9026-D061F7AD4369"));
 				return newVar;
 			}
@@ -1090,14 +1090,14 @@ namespace RenvaTia.DBConvert
 			{ }
 
 			/// <summary>
-			/// Channel 2 mapping options, with keys 0 and 8.
+			/// Channel 2 mapping options, with keys 0 and 4.
 			/// </summary>
 			public static Var8_Analogwert_010V_020mA_entspricht Create()
 			{
 				Var8_Analogwert_010V_020mA_entspricht newVar = new Var8_Analogwert_010V_020mA_entspricht ();
 				PDBEnums.OptionStruct options = new PDBEnums.OptionStruct();
 				options[0L] = ResourceFactory.RManager.GetString("text2170_0255");
-				options[8L] = ResourceFactory.RManager.GetString("text2171_2550");
+				options[4L] = ResourceFactory.RManager.GetString("text2171_2550");
 				newVar.Initialize(options, new Guid("5B7AD392-9B43-43F1-AD3B-EDC574398B9D"));
 				return newVar;
 			}
@@ -1170,14 +1170,14 @@ namespace RenvaTia.DBConvert
 			{ }
 
 			/// <summary>
-			/// Channel 3 mapping options, with keys 0 and 8.
+			/// Channel 3 mapping options, with keys 0 and 2.
 			/// </summary>
 			public static Var12_Analogwert_010V_020mA_entspricht Create()
 			{
 				Var12_Analogwert_010V_020mA_entspricht newVar = new Var12_Analogwert_010V_020mA_entspricht ();
 				PDBEnums.OptionStruct options = new PDBEnums.OptionStruct();
 				options[0L] = ResourceFactory.RManager.GetString("text2170_0255");
-				options[8L] = ResourceFactory.RManager.GetString("text2171_2550");
+				options[2L] = ResourceFactory.RManager.GetString("text2171_2550");
 				newVar.Initialize(options, new Guid("BED553C7-EA21-4A33-BF25-57E3EC8A3A47"));
 				return newVar;
 			}
