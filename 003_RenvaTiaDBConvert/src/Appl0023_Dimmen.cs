@@ -87,7 +87,7 @@ namespace RenvaTia.DBConvert
 			// Function pointer
 			ctxt.AllocAndSavePtrInParam
 				(
-				CreateImageContext.MemoryResourceIndex.GroupAddressTable,		// allocate the pointer in the group address table
+				CreateImageContext.MemoryResourceIndex.UserEeprom,		// allocate the pointer in user EEPROM
 				CreateImageContext.SegmentId.UserEeprom,
 				0x0003,
 				paramPos + 0x0003,
