@@ -335,7 +335,7 @@ namespace RenvaTia.DBConvert
 				( 
 					ResourceFactory.RManager.GetString("text3739_Zeile_8"),
 					7, 
-					10, 
+					0xE0, 
 					ObjectMemoryLocation.RAM,
 					true,
 					true,
