@@ -76,7 +76,7 @@ namespace RenvaTia.DBConvert
 			// and the EprElLo segment used below.
 			CreateImageContext.MemoryResource mrSysRom = ctxt.MemResources[4] ;
 			CreateImageContext.Segment seg0 = mrSysRom.GetSegmentById(CreateImageContext.SegmentId.Prog) ;
-			// The program segment starts at 0x012A. The parameter addresses below (0x12A to 0x135)
+			// The program segment starts at 0x012A. The parameter addresses below (0x12A to 0x136)
 			// fall inside this copied block, so parameter values overwrite bytes of arr once the
 			// block is placed here.
 			seg0.BaseAddr = 0x012A ;
@@ -236,9 +236,9 @@ namespace RenvaTia.DBConvert
 				public static Par2_Enum Create()
 				{
 					Par2_Enum parNew = new Par2_Enum() ;
-					// The time base at 0x132 takes options 2 to 15 from
+					// The time base at 0x136 takes options 2 to 15 from
 					// Var2_Zeitbasis_Sendeverzoegerung. Values 0 and 1 have no option text.
-					parNew.Initialize( 0x132, RenvaTia.PDBEnums.AddrAttribute.RomBot, 1, 15, 0, 2, RenvaTia.PDBEnums.ParamType.Enum, ResourceFactory.RManager.GetString( "text4133_Zeitbasis_Sendeverzoegerung" ), "Var2_Zeitbasis_Sendeverzoegerung", 3, 0, true, new System.Guid( "BD611CC4-162A-4485-8A15-2B6A78DDCE0E" ) ) ;
+					parNew.Initialize( 0x136, RenvaTia.PDBEnums.AddrAttribute.RomBot, 1, 15, 0, 2, RenvaTia.PDBEnums.ParamType.Enum, ResourceFactory.RManager.GetString( "text4133_Zeitbasis_Sendeverzoegerung" ), "Var2_Zeitbasis_Sendeverzoegerung", 3, 0, true, new System.Guid( "BD611CC4-162A-4485-8A15-2B6A78DDCE0E" ) ) ;
 					return parNew ;
 				}		
 			}		
