@@ -37,7 +37,7 @@ namespace RenvaTia.DBConvert
 			uint ptrParamAddr = ctxt.CreateStdParameters(8U, ref channelData.ParameterData, changeHint);
 			ctxt.CreateFunction(data.Product, ptrParamAddr, 23, CreateImageContext.MemoryResourceIndex.priv, 0, 0U, CreateImageContext.MemoryResourceIndex.priv, 0, 0U, CreateImageContext.MemoryResourceIndex.priv, 0, 0U, changeHint);
 			// Offset 0 of the parameter block is set to 255 before the other fields are filled in.
-			ctxt.ApplyByteParameter(ptrParamAddr, 0, byte.MaxValue);
+			ctxt.ApplyByteParameter(ptrParamAddr, byte.MaxValue, byte.MaxValue);
 			// The object pointer returned above is truncated to one byte here, so only its low 8
 			// bits reach offset 1.
 			ctxt.ApplyByteParameter(ptrParamAddr + 1U, (byte)num);
