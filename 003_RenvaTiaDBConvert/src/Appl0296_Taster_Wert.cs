@@ -363,7 +363,7 @@ namespace RenvaTia.DBConvert
 					ResourceFactory.RManager.GetString("Text_fallender_Flanke_Wert_1_senden");
 				pVals[17] = 
 					ResourceFactory.RManager.GetString("Text_fallender_Flanke_umschalten");
-				pVals[7] =
+				pVals[36] =
 					ResourceFactory.RManager.GetString("Text_steigender_Flanke_Wert_1_senden_bei_fallender_Flanke_Wert_2_senden");
 				pVals[19] = 
 					ResourceFactory.RManager.GetString("Text_beiden Flanken_umschalten");
