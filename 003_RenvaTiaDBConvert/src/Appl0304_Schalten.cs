@@ -177,8 +177,8 @@ namespace RenvaTia.DBConvert
             {
                 Par3_Enum par = new Par3_Enum();
                 // This shares offset 2 with Par2_Enum. Mask 0x20 selects bit 5. Var3_Vorzugslage
-                // supplies the options 0x00 and 0x01, so how an option value lines up with this
-                // bit depends on Initialize.
+                // supplies the options 0x00 and 0x20, which are already positioned inside that
+                // mask.
                 par.Initialize(2, AddrAttribute.IsOffset, 1, 0x20, 0, 0, ParamType.UINT, ResourceFactory.RManager.GetString("Text_PM_K4_Appl1_Par3_Vorzugslage"), "Var3_Vorzugslage", 3, 0, true, new Guid("13548CE1-6458-4dec-AD0E-074298C413AE"));
                 return par;
             }
@@ -199,7 +199,7 @@ namespace RenvaTia.DBConvert
                 Var3_Vorzugslage par = new Var3_Vorzugslage();
                 OptionStruct struc = new OptionStruct();
                 struc[0x00] = ResourceFactory.RManager.GetString("Text_PM_K4_Appl1_Par3_Var3_AUS");
-                struc[0x01] = ResourceFactory.RManager.GetString("Text_PM_K4_Appl1_Par3_Var3_EIN");
+                struc[0x20] = ResourceFactory.RManager.GetString("Text_PM_K4_Appl1_Par3_Var3_EIN");
                 par.Initialize(struc, new Guid("84AE6A20-96BD-4a7d-8318-19E8AD4A17E3"));
                 return par;
             }
