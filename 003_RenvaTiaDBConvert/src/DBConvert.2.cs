@@ -895,6 +895,23 @@ namespace RenvaTia.DBConvert
         }
 
         
+        /// <param name="changeHint"></param>
+        public override void FirstCommObjectChanged(CreateImageContext ctxt, CreateImageData data, ChangeHint changeHint, ushort channelNumber,
+            ushort oldObjectIndex, ushort newObjectIndex,
+            uint ParameterOffset)
+        {
+
+            // This uses the parameter segment of the memory resource at index 4 and writes
+            // directly into its Data array.
+            CreateImageContext.MemoryResource paramMem = ctxt.MemResources [4];
+            CreateImageContext.Segment paramSeg = paramMem.GetSegmentById(CreateImageContext.SegmentId.Parameter);
+            
+            // Only the byte at +1 is changed. The pointer at +3 and the timer nibble at +4 are not
+            // touched here.
+            paramSeg.Data[ParameterOffset+1] = (byte) newObjectIndex;
+        }
+
+        
 
         [Serializable]
         [ObjectAttribute("BC917FD5-8005-47C8-9C0D-09EBD53B2E82", Conditional = false)]
