@@ -281,9 +281,9 @@ namespace RenvaTia.DBConvert
 				Appl0009_Dimmer.Par4_Enum _this = new Appl0009_Dimmer.Par4_Enum();
 				try
 				{
-					// Option parameter at byte 2 with range 0 to 18, whose labels come from
+					// Option parameter at byte 2 with range 0 to 8, whose labels come from
 					// Var4_Verhalten.
-					_this.Initialize(2, RenvaTia.PDBEnums.AddrAttribute.Absolute, 1, 8, 0, 18, RenvaTia.PDBEnums.ParamType.Uint32, ResourceFactory.RManager.GetString("text1955_Verhalten"), "Var4_Verhalten", 1, 0, true, new System.Guid("{948B571B-E595-498F-957F-E019E7E4C8B5}"));
+					_this.Initialize(2, RenvaTia.PDBEnums.AddrAttribute.Absolute, 1, 8, 0, 0, RenvaTia.PDBEnums.ParamType.Uint32, ResourceFactory.RManager.GetString("text1955_Verhalten"), "Var4_Verhalten", 1, 0, true, new System.Guid("{948B571B-E595-498F-957F-E019E7E4C8B5}"));
 					return _this;
 				}
 				catch (Exception exception)
