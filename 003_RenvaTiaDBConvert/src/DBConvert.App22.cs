@@ -88,12 +88,8 @@ namespace RenvaTia.DBConvert {
 		/// </summary>
 		public override void FirstCommObjectChanged(CreateImageContext ctxt, CreateImageData data, ChangeHint changeHint, ushort channelNumber, ushort oldObjectIndex, ushort newObjectIndex, uint ParameterOffset)
 		{
-			CreateImageContext.MemoryResource mr = ctxt.MemResources[4];
-			CreateImageContext.Segment segm = mr.GetSegmentById(CreateImageContext.SegmentId.CommRam);
-			
-
 			// The index is truncated to a byte, as in CompileImage.
-			segm.Data[(int)(ParameterOffset+1)] = (byte)(newObjectIndex);
+			ctxt.ApplyByteParameter ( ParameterOffset+1, (byte)(newObjectIndex));
 		}
 
 		/// <summary>
