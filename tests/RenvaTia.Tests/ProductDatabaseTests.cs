@@ -39,6 +39,11 @@ namespace RenvaTia.Tests
 			Assert.Equal("Schaltaktor 1-fach 10A, EB (6951 EB)", german.Caption);
 			Assert.True(english.InLibrary);
 			Assert.Contains("Schaltaktor 1f 10A EB", Program.ProductText(english.ClassName));
+			// the LED display under the blind actuator is the 6730 gateway in both trees, not the IR receiver before it
+			Assert.Equal("Pr_BCU1_6933U_6730_Ser_Jalaktor_UP_solo_Funk_LedGateway",
+				ProductDatabase.Catalogue("en").Single(entry => entry.Caption == "EIB-Solo LED-Display WaveLINE (6933 U+6730-xx)").ClassName);
+			Assert.Equal("Pr_BCU1_6933U_6730_Ser_Jalaktor_UP_solo_Funk_LedGateway",
+				ProductDatabase.Catalogue("de").Single(entry => entry.Caption == "EIB-Solo LED-Bedienelement WaveLINE (6933 U+6730-xx)").ClassName);
 		}
 
 		[Fact]
@@ -110,6 +115,20 @@ namespace RenvaTia.Tests
 			Assert.Equal(4, context.SystemTimerCount);
 			Assert.Equal(4, context.UserTimerTabEntryCount);
 			Assert.Contains("relocation 0x0027 FunctionCall: system function riComputeAddrFromUserRAM (314)", ProductDatabase.ImageText(context));
+		}
+
+		[Fact]
+		public void ImagePutsValuesAtTheAddressesTheDeviceProgramReads()
+		{
+			CreateImageData data;
+			CreateImageContext logic = ProductDatabase.CompileImage(ProductDatabase.Configure("Pr_BCU1_6998_101_Logikbaustein_REG_Vervielfacher", "Par0_Page+Par2_Enum=5"), out data);
+			CreateImageContext display = ProductDatabase.CompileImage(ProductDatabase.Configure("Pr_BCU1_6920U_6136_Netzankoppler_UP_alpha_LCD_Display"), out data);
+			CreateImageContext.Segment program = logic.MemResources[4].GetSegmentById(CreateImageContext.SegmentId.Prog);
+
+			// the sequence program loads its delay time base from 0x136
+			Assert.Equal(5, program.Data[0x136 - program.BaseAddr]);
+			// in the communication object table (id 0x12) the eighth text line's value lies in RAM at 0xE0, after the lines at 0xD2 to 0xDE
+			Assert.Equal(0xE0, display.MemResources[4].GetSegmentById((CreateImageContext.SegmentId)0x12).Data[7 * 3]);
 		}
 
 		[Fact]
