@@ -80,7 +80,7 @@ namespace RenvaTia.DBConvert.Host
 			}
 		}
 
-		/// <summary>D1: the values of DatabaseHeader, by name.</summary>
+		/// <summary>The values of DatabaseHeader, by name.</summary>
 		public static List<KeyValuePair<string, object>> Header()
 		{
 			Type header = FindClass("DatabaseHeader");
@@ -90,7 +90,7 @@ namespace RenvaTia.DBConvert.Host
 				.ToList();
 		}
 
-		/// <summary>D2: the device entries of ProductCatalogue's English ("en") or German ("de") tree.</summary>
+		/// <summary>The device entries of ProductCatalogue's English ("en") or German ("de") tree.</summary>
 		public static List<CatalogueEntry> Catalogue(string language)
 		{
 			Type catalogueType = FindClass("ProductCatalogue");
@@ -111,7 +111,7 @@ namespace RenvaTia.DBConvert.Host
 			return entries;
 		}
 
-		/// <summary>D3: the product of that class, or null where the library holds none.</summary>
+		/// <summary>The product of that class, or null where the library holds none.</summary>
 		public static Product CreateProduct(string className)
 		{
 			Type type = FindClass(className);
@@ -119,7 +119,7 @@ namespace RenvaTia.DBConvert.Host
 		}
 
 		/// <summary>
-		/// D3: the product's channels (its nested Channel classes): in the order of the channel
+		/// The product's channels (its nested Channel classes): in the order of the channel
 		/// numbers their class names end in ("_K0", "_K1", ...) where each has one, else as declared.
 		/// </summary>
 		public static List<Channel> CreateChannels(Product product)
@@ -138,7 +138,7 @@ namespace RenvaTia.DBConvert.Host
 		}
 
 		/// <summary>
-		/// D4: sets up the product's channels. Each channel runs the application named by an option
+		/// Sets up the product's channels. Each channel runs the application named by an option
 		/// "channel=application" (channel by class name or number), else the first of its applications
 		/// that the library holds. Every parameter gets its default, then the value of an option
 		/// "key=value" with its key; a conditional parameter or object then exists only where its
@@ -229,7 +229,7 @@ namespace RenvaTia.DBConvert.Host
 		}
 
 		/// <summary>
-		/// D4: whether a parameter of the channel's application (or, without a channel, of the
+		/// Whether a parameter of the channel's application (or, without a channel, of the
 		/// product) is shown for the values set up: the product's go into ParameterValueList.GlobalList,
 		/// the channel's into ParameterValueList.List.
 		/// </summary>
@@ -242,7 +242,7 @@ namespace RenvaTia.DBConvert.Host
 		}
 
 		/// <summary>
-		/// D5: compiles the device image: the product's PreCompileImage, each channel's application
+		/// Compiles the device image: the product's PreCompileImage, each channel's application
 		/// CompileImage (with its values in ParameterValueList.List) and PostCompileImage. Records
 		/// each channel's parameter block offset and first object number.
 		/// </summary>
@@ -268,7 +268,7 @@ namespace RenvaTia.DBConvert.Host
 			return context;
 		}
 
-		/// <summary>D5: the image as text: each non-empty segment's bytes in hex and its relocations, then the counters and property values.</summary>
+		/// <summary>The image as text: each non-empty segment's bytes in hex and its relocations, then the counters and property values.</summary>
 		public static string ImageText(CreateImageContext context)
 		{
 			StringBuilder text = new StringBuilder();
@@ -297,14 +297,14 @@ namespace RenvaTia.DBConvert.Host
 			return text.ToString();
 		}
 
-		/// <summary>D6: whether the product takes the objects of the two channels as one (both channels need an application).</summary>
+		/// <summary>Whether the product takes the objects of the two channels as one (both channels need an application).</summary>
 		public static bool CanIdentify(Device device, CreateImageContext context, CreateImageData data, ushort first, ushort second)
 		{
 			return device.Product.CanIdentifyCommunicationObjects(context, data, new ChangeHint(), first, second);
 		}
 
 		/// <summary>
-		/// D6: gives the channel's first object a new number through its application's
+		/// Gives the channel's first object a new number through its application's
 		/// FirstCommObjectChanged; returns the image bytes that changed ("resource/segment offset: old -> new").
 		/// </summary>
 		public static List<string> RenumberFirstObject(ChannelSetup setup, CreateImageContext context, CreateImageData data, ushort newNumber)

@@ -63,7 +63,7 @@ options: <channel>=<application>  (channel by class name or number)  <parameter 
 			return 1;
 		}
 
-		/// <summary>D3: the product's texts and numbers, and each channel with its applications, double channel and next channel.</summary>
+		/// <summary>The product's texts and numbers, and each channel with its applications, double channel and next channel.</summary>
 		public static string ProductText(string className)
 		{
 			Product product = ProductDatabase.CreateProduct(className);
@@ -96,7 +96,7 @@ options: <channel>=<application>  (channel by class name or number)  <parameter 
 			return string.Join(Environment.NewLine, lines) + Environment.NewLine;
 		}
 
-		/// <summary>D4: each channel's application (and its automatic application): objects, parameters with their variables, visibility.</summary>
+		/// <summary>Each channel's application (and its automatic application): objects, parameters with their variables, visibility.</summary>
 		public static string ApplicationsText(Device device)
 		{
 			List<string> lines = new List<string>(device.Reports);
@@ -134,7 +134,7 @@ options: <channel>=<application>  (channel by class name or number)  <parameter 
 				visibility);
 		}
 
-		/// <summary>D5: the compiled image of the device.</summary>
+		/// <summary>The compiled image of the device.</summary>
 		public static string ImageText(Device device)
 		{
 			if (device.Product == null)
@@ -145,7 +145,7 @@ options: <channel>=<application>  (channel by class name or number)  <parameter 
 			return channels + ProductDatabase.ImageText(ProductDatabase.CompileImage(device, out data));
 		}
 
-		/// <summary>D6: for each pair of channels with an application whether the product identifies their objects, the function table, and a channel's first object renumbered.</summary>
+		/// <summary>For each pair of channels with an application whether the product identifies their objects, the function table, and a channel's first object renumbered.</summary>
 		public static string RulesText(Device device)
 		{
 			if (device.Product == null)
