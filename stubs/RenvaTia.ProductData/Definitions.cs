@@ -331,10 +331,6 @@ namespace RenvaTia.ProductData
 		public uint ObjectIndex { get; private set; }
 		public uint LinkIndex { get; private set; }
 		public ObjectMemoryLocation ObjectMemoryLocation { get; private set; }
-		public bool SeriousFault { get; private set; }
-		public bool FirmwareRelevant { get; private set; }
-		public bool TransmissionEnable { get; private set; }
-		public bool BusPowerSupply { get; private set; }
 		public uint Priority { get; private set; }
 		public ObjectType ObjectType { get; private set; }
 		public Guid Guid { get; private set; }
@@ -353,10 +349,6 @@ namespace RenvaTia.ProductData
 			ObjectIndex = commAddress;
 			LinkIndex = varAddr;
 			ObjectMemoryLocation = memoryLocation;
-			SeriousFault = isMandatory;
-			FirmwareRelevant = hasMasterXmitPrio;
-			TransmissionEnable = hasSlaveXmitPrio;
-			BusPowerSupply = isManufacturerSpecific;
 			Priority = index;
 			ObjectType = cFunc_Type_2;
 			Guid = id;

@@ -101,7 +101,6 @@ namespace RenvaTia.ProductData
 			// 0x14: the parameter segment of memory resource 4 (parameter blocks, shared parameters, their relocations)
 			Allocated = 0x14,
 			ApplicationParameters = 0x14,
-			CommRam = 0x14,
 			FktOrgData = 0x14,
 			Function1 = 0x14,
 			FUNCTIONINIT = 0x14,
