@@ -1,4 +1,4 @@
-// The print-report program (002): each test starts it with arguments, as the configuration software
+// The print-report program (RenvaTia.PrintReport): each test starts it with arguments, as the configuration software
 // does, and reads the PDF that the default printer (stubs/printer/setup-printer.sh) made of its pages.
 using System;
 using System.Diagnostics;

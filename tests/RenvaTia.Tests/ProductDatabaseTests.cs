@@ -1,4 +1,4 @@
-// The product database (001 + 003): each test runs a job of the host example
+// The product database (RenvaTia.DBConvert): each test runs a job of the host example
 // (example/RenvaTia.DBConvert.Host) on the library's own classes, as the configuration software does.
 using System;
 using System.Collections.Generic;
