@@ -158,6 +158,8 @@ namespace RenvaTia.Tests
 			// Appl0020_Schalten keeps its first object's number at byte 1 of its parameter block
 			Assert.Contains("channel 0 (Appl0020_Schalten): first object 0 -> 4, parameter block at 0x0000", lines);
 			Assert.Contains("  resource 4 segment 2 offset 0x0001: 0x00 -> 0x04", lines);
+			// so does Appl0006_Dimmer, whose block follows Appl0023_Dimmen's
+			Assert.Contains("  resource 4 segment 2 offset 0x0014: 0x05 -> 0x07", Program.RulesText(ProductDatabase.Configure("Pr_BCU1_6953EB_Schalt__Dimmaktor_0_10V_EB")));
 		}
 
 		[Fact]
