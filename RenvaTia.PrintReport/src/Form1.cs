@@ -387,8 +387,8 @@ namespace RenvaTia.PrintReport
 		private void ApplyTableLogOn(Table table)
 		{
 			TableLogOnInfo logOnInfo = table.LogOnInfo;
-			logOnInfo.ConnectionInfo.UserID = "sa";
-			logOnInfo.ConnectionInfo.Password = "<db-password>";
+			logOnInfo.ConnectionInfo.UserID = System.Configuration.ConfigurationManager.AppSettings["DBUserID"];
+			logOnInfo.ConnectionInfo.Password = System.Configuration.ConfigurationManager.AppSettings["DBPassword"];
 			logOnInfo.ConnectionInfo.ServerName = ".\\PP40";
 			logOnInfo.ConnectionInfo.DatabaseName = DBName;
 			table.ApplyLogOnInfo(logOnInfo);

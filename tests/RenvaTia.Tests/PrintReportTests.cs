@@ -32,6 +32,18 @@ namespace RenvaTia.Tests
 			Assert.Contains("Table Plant.dbo.Channels: server .\\PP40, database Plant, user sa", text);
 			Assert.DoesNotContain("Old.dbo", text);
 			Assert.Contains("Parameter Projekt-ID: 42", text);
+
+			// the account comes from the program's settings, not from the program itself
+			string site = Path.Combine(Path.GetTempPath(), "PrintReportSite");
+			Directory.CreateDirectory(site);
+			foreach(string file in new[] {"RenvaTia.PrintReport.exe", "CrystalDecisions.dll", "RenvaTia.BLogic.dll"})
+			{
+				File.Copy(Path.Combine(TestFolder, file), Path.Combine(site, file), true);
+			}
+			File.WriteAllText(Path.Combine(site, "RenvaTia.PrintReport.exe.config"),
+				File.ReadAllText(Path.Combine(TestFolder, "RenvaTia.PrintReport.exe.config")).Replace("value=\"sa\"", "value=\"planner\""));
+			Assert.Contains("Table Plant.dbo.Rooms: server .\\PP40, database Plant, user planner",
+				PdfText(PrintFrom(site, "rpt:" + Path.Combine(Reports, "Device_List.rpt"), "dbn:C:\\Data\\Plant.mdb", "pid:42")));
 		}
 
 		[Fact]
@@ -103,8 +115,13 @@ namespace RenvaTia.Tests
 		// Starts the program (under a virtual display when there is none) and waits for its PDF.
 		private static string Print(params string[] arguments)
 		{
+			return PrintFrom(TestFolder, arguments);
+		}
+
+		private static string PrintFrom(string folder, params string[] arguments)
+		{
 			string[] before = Directory.GetFiles(PdfFolder, "*.pdf");
-			string program = Quote(Path.Combine(TestFolder, "RenvaTia.PrintReport.exe")) + " " + string.Join(" ", arguments.Select(Quote));
+			string program = Quote(Path.Combine(folder, "RenvaTia.PrintReport.exe")) + " " + string.Join(" ", arguments.Select(Quote));
 			bool display = !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"));
 			ProcessStartInfo start = new ProcessStartInfo(display ? "mono" : "xvfb-run", (display ? "" : "-a mono ") + program);
 			start.UseShellExecute = false;
