@@ -552,8 +552,8 @@ namespace RenvaTia.DBConvert
           Par11_Enum o = new Par11_Enum();
           // This is the only two-byte parameter, with size 2 and mask 65535. Its option values in
           // Var11_PI_Regelung are full 16-bit words.
-          o.Initialize(501, AddrAttribute.NONE, 2, 65535, 0, 25615, ParamType.ENUM, ResourceFactory.RManager.GetString("text4752_PI_Regelung"), "Var11_PI_Regelung", 13, 0, true,
-             new Guid("7106F9CF-DB12-4680-BDC0-397C2FCB1376")); //Standardwert = 25615 (H0x640F)
+          o.Initialize(501, AddrAttribute.NONE, 2, 65535, 0, 25770, ParamType.ENUM, ResourceFactory.RManager.GetString("text4752_PI_Regelung"), "Var11_PI_Regelung", 13, 0, true,
+             new Guid("7106F9CF-DB12-4680-BDC0-397C2FCB1376")); //Standardwert = 25770 (H0x64AA)
           return o;
         }
       }
@@ -974,7 +974,7 @@ namespace RenvaTia.DBConvert
         eV[18090] = ResourceFactory.RManager.GetString("text5063_P_1_5K___I_70min");
         eV[38570] = ResourceFactory.RManager.GetString("text5065_P_1_5K___I_150min");
         eV[51370] = ResourceFactory.RManager.GetString("text5066_P_1_5K___I_200min");
-        o.Initialize(eV, new Guid("A7B2342A-C076-42BF-809D-27DF2161FCEA")); //Standardwert = 25615 (H0x640F)
+        o.Initialize(eV, new Guid("A7B2342A-C076-42BF-809D-27DF2161FCEA")); //Standardwert = 25770 (H0x64AA)
         return o;
       }
     }

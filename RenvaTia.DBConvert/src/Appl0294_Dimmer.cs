@@ -95,7 +95,7 @@ namespace RenvaTia.DBConvert
 				obj.Initialize(
 					ResourceFactory.RManager.GetString("Text_Dimmen"), 1, 0,
 					ObjectMemoryLocation.Automatic, true, true, true, false, 1, 
-					ObjectType.Step1Bit,
+					ObjectType.FourBit,
 					new Guid("{EFF0DCDB-2232-4b61-BEE1-5CC97E5630BC}"));
 
 				return obj;

@@ -9,7 +9,7 @@ namespace RenvaTia.DBConvert {
 	/// 255 the bottom text.
 	/// </summary>
 	[Serializable()] 
-	[VariableAttribute("F58CF24E-750D-4C55-930C-426E452A2042")]
+	[VariableAttribute("7584234F-2DF0-4A95-9D7E-DD940A38F1E1")]
 	public class Var_Percent_UpDown :Variable_Enum {
 
 		// ***********************
@@ -37,7 +37,7 @@ namespace RenvaTia.DBConvert {
 			tmpOption[(long)229] = ResourceFactory.RManager.GetString("Text_90_Prozent");
 			// 255 is the last entry, matching the 100% key in Var_Percent.
 			tmpOption[(long)255] = ResourceFactory.RManager.GetString("Text_Unten");
-			tmpVar.Initialize(tmpOption, new System.Guid("F58CF24E-750D-4C55-930C-426E452A2042"));
+			tmpVar.Initialize(tmpOption, new System.Guid("7584234F-2DF0-4A95-9D7E-DD940A38F1E1"));
 			return tmpVar;
 		}
 	}

@@ -83,6 +83,15 @@ namespace RenvaTia.Tests
 			Assert.Contains("  parameter Par4_Enum \"Verknuepfung\" = 128 (offset 4, mask 0x60), Var4_Verknuepfung options 0=Keine, 32=Und, 64=Oder: visible", text);
 			// a variable of the library, not of the application
 			Assert.Contains("Var_KindOfContact options 0=Schliesser, 1=Oeffner", text);
+			// the relative dimming object carries the four-bit step and direction
+			Assert.Contains("  object 1 Obj1_Dimmen \"Dimmen\": FourBit, priority 1",
+				Program.ApplicationsText(ProductDatabase.Configure("Pr_BCU7_6997_60_Steuerbaustein", "Input_1=Appl0294_Dimmer")));
+			// the PI control starts on one of its options, as in Appl0135_Heizen_PWM_schaltend
+			Assert.Contains("  parameter Par8_Page+Par11_Enum \"PI Regelung\" = 25770 (offset 501, mask 0xFFFF), Var11_PI_Regelung options 25770=",
+				Program.ApplicationsText(ProductDatabase.Configure("Pr_BCU1_6931U_Schaltaktor_UP_HKL", "Relais_K0=Appl0136_2stufiges_Heizen")));
+			// each variable is known by a GUID of its own
+			Assert.NotEqual(((Variable)ProductDatabase.Create(ProductDatabase.FindClass("Var_Percent_OnOff"))).Guid,
+				((Variable)ProductDatabase.Create(ProductDatabase.FindClass("Var_Percent_UpDown"))).Guid);
 		}
 
 		[Fact]
